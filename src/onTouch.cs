@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class onTouch : MonoBehaviour
 {
+	GameObject lastHitObject;
 	public virtual void Update()
 	{
 		RaycastHit raycastHit = default(RaycastHit);
