@@ -1,7 +1,10 @@
-// Unity's part: a camera with onTouch, a "Play" object at (1, 0), and one frame per argument.
+#!/usr/bin/env dotnet
+// Unity's part: a camera with onTouch, an object at 1, and a frame per argument.
+#:include */*.cs
+#:property Nullable=disable
 using UnityEngine;
-onTouch script = new onTouch { camera = new Camera() };
-Physics.colliders[new(1, 0)] = new(new GameObject("Play"));
+onTouch script = new onTouch();
+Physics.colliders[1] = new(new GameObject());
 foreach (string frame in args)
 {
 	Input.touches = frame.Split(',');

@@ -1,2 +1,2 @@
-# A tap, a miss, a move that sends nothing, and a lone release.
-[ "$(echo $(dotnet run -- '1 Began,5 Began' '1 Moved' '1 Ended' '1 Ended'))" = "Play OnPointerDown Play OnPointerUpAsButton Play OnPointerUp Play OnPointerUp" ]
+# Two presses: one cancelled off, one tapped; then a lone release.
+[ "$(echo $(dotnet Example.cs '1 Began,1 Began' '1 Moved,5 Canceled' '1 Ended' '1 Ended'))" = "OnPointerDown OnPointerDown OnPointerUp OnPointerUpAsButton OnPointerUp OnPointerUp" ]

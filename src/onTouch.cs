@@ -4,7 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class onTouch : MonoBehaviour
 {
-	GameObject lastHitObject;
+	GameObject[] lastHitObject = new GameObject[10];
 	public virtual void Update()
 	{
 		RaycastHit raycastHit = default(RaycastHit);
@@ -12,26 +12,32 @@ public partial class onTouch : MonoBehaviour
 		{
 			// Needs a Camera on this GameObject; each touch is traced on its own.
 			Ray ray = this.GetComponent<Camera>().ScreenPointToRay(Input.GetTouch(i).position);
+			int finger = Input.GetTouch(i).fingerId;
 			if (Physics.Raycast(ray, out raycastHit))
 			{
 				GameObject gameObject = raycastHit.transform.gameObject;
 				if (Input.GetTouch(i).phase == TouchPhase.Began)
 				{
-					lastHitObject = gameObject;
+					lastHitObject[finger] = gameObject;
 					gameObject.SendMessage("OnPointerDown");
 				}
 				// A release only counts as a button click when it lands on the object that took
-				// the last press. lastHitObject is shared by all touches, so overlapping touches
+				// that finger's press; each finger keeps its own, so overlapping touches can't
 				// overwrite it.
 				if (Input.GetTouch(i).phase == TouchPhase.Ended)
 				{
-					if (lastHitObject == gameObject)
+					if (lastHitObject[finger] == gameObject)
 					{
 						gameObject.SendMessage("OnPointerUpAsButton");
 					}
 					gameObject.SendMessage("OnPointerUp");
-					lastHitObject = null;
+					if (lastHitObject[finger] == gameObject) lastHitObject[finger] = null;
 				}
+			}
+			if (Input.GetTouch(i).phase >= TouchPhase.Ended && lastHitObject[finger] != null)
+			{
+				lastHitObject[finger].SendMessage("OnPointerUp");
+				lastHitObject[finger] = null;
 			}
 		}
 	}
