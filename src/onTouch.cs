@@ -15,23 +15,23 @@ public partial class onTouch : MonoBehaviour
 			int finger = Input.GetTouch(i).fingerId;
 			if (Physics.Raycast(ray, out raycastHit))
 			{
-				GameObject gameObject = raycastHit.transform.gameObject;
+				GameObject hitObject = raycastHit.transform.gameObject;
 				if (Input.GetTouch(i).phase == TouchPhase.Began)
 				{
-					lastHitObject[finger] = gameObject;
-					gameObject.SendMessage("OnPointerDown");
+					lastHitObject[finger] = hitObject;
+					hitObject.SendMessage("OnPointerDown");
 				}
 				// A release only counts as a button click when it lands on the object that took
 				// that finger's press; each finger keeps its own, so overlapping touches can't
 				// overwrite it.
 				if (Input.GetTouch(i).phase == TouchPhase.Ended)
 				{
-					if (lastHitObject[finger] == gameObject)
+					if (lastHitObject[finger] == hitObject)
 					{
-						gameObject.SendMessage("OnPointerUpAsButton");
+						hitObject.SendMessage("OnPointerUpAsButton");
 					}
-					gameObject.SendMessage("OnPointerUp");
-					if (lastHitObject[finger] == gameObject) lastHitObject[finger] = null;
+					hitObject.SendMessage("OnPointerUp");
+					if (lastHitObject[finger] == hitObject) lastHitObject[finger] = null;
 				}
 			}
 			if (Input.GetTouch(i).phase >= TouchPhase.Ended && lastHitObject[finger] != null)
